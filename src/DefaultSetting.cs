@@ -8,7 +8,7 @@
  * so they can change per user at run time. All callers share the one Default instance.
  */
 using System.Windows.Forms;
-namespace VolumeControler
+namespace VolumeControler.Properties
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
     internal sealed class DefaultSetting : global::System.Configuration.ApplicationSettingsBase
@@ -166,6 +166,230 @@ namespace VolumeControler
         {
 	        get {return (int)this["PicPosTop"];}
 	        set {this["PicPosTop"] = value;}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("30")]
+        public int CountdownSeconds
+        {
+            get {return (int)this["CountdownSeconds"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ForbidHotkey
+        {
+            get {return (bool)this["ForbidHotkey"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("20")]
+        public int KeyStateFormTransparent
+        {
+            get {return (int)this["KeyStateFormTransparent"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("3")]
+        public int KeyVolumeStep
+        {
+            get {return (int)this["KeyVolumeStep"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2")]
+        public int KeystateFormLocationMode
+        {
+            get {return (int)this["KeystateFormLocationMode"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool LowPowerWarnning
+        {
+            get {return (bool)this["LowPowerWarnning"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("15")]
+        public int LowpowerLevel
+        {
+            get {return (int)this["LowpowerLevel"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("M, Control")]
+        public Keys MUTE1
+        {
+            get {return (Keys)this["MUTE1"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Ctrl+M")]
+        public string MUTE1_DISP
+        {
+            get {return (string)this["MUTE1_DISP"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("F12, Control")]
+        public Keys MUTE2
+        {
+            get {return (Keys)this["MUTE2"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Ctrl+F12")]
+        public string MUTE2_DISP
+        {
+            get {return (string)this["MUTE2_DISP"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2")]
+        public int MainInfoFormLocationMode
+        {
+            get {return (int)this["MainInfoFormLocationMode"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("20")]
+        public int MainInfoFormTransparent
+        {
+            get {return (int)this["MainInfoFormTransparent"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Right")]
+        public MouseButtons MouseAdaptfirstbutton
+        {
+            get {return (MouseButtons)this["MouseAdaptfirstbutton"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Right")]
+        public MouseButtons MouseMuteButton_1
+        {
+            get {return (MouseButtons)this["MouseMuteButton_1"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Middle")]
+        public MouseButtons MouseMuteButton_2
+        {
+            get {return (MouseButtons)this["MouseMuteButton_2"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("3")]
+        public int MouseVolumeStep
+        {
+            get {return (int)this["MouseVolumeStep"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool ShowVolumeInformation
+        {
+            get {return (bool)this["ShowVolumeInformation"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ShowVolumeinfo_Fn
+        {
+            get {return (bool)this["ShowVolumeinfo_Fn"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool ShowWhenPowerlinechanged
+        {
+            get {return (bool)this["ShowWhenPowerlinechanged"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("10")]
+        public int ShutdownLevel
+        {
+            get {return (int)this["ShutdownLevel"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Down, Control")]
+        public Keys VDOWN1
+        {
+            get {return (Keys)this["VDOWN1"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Ctrl+Down")]
+        public string VDOWN1_DISP
+        {
+            get {return (string)this["VDOWN1_DISP"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("F10, Control")]
+        public Keys VDOWN2
+        {
+            get {return (Keys)this["VDOWN2"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Ctrl+F10")]
+        public string VDOWN2_DISP
+        {
+            get {return (string)this["VDOWN2_DISP"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Up, Control")]
+        public Keys VUP1
+        {
+            get {return (Keys)this["VUP1"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Ctrl+Up")]
+        public string VUP1_DISP
+        {
+            get {return (string)this["VUP1_DISP"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("F11, Control")]
+        public Keys VUP2
+        {
+            get {return (Keys)this["VUP2"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Ctrl+F11")]
+        public string VUP2_DISP
+        {
+            get {return (string)this["VUP2_DISP"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int XBUTTON1_FUNCTION
+        {
+            get {return (int)this["XBUTTON1_FUNCTION"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int XBUTTON2_FUNCTION
+        {
+            get {return (int)this["XBUTTON2_FUNCTION"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("3")]
+        public int lowpower_frequence
+        {
+            get {return (int)this["lowpower_frequence"];}
         }
     }
 }
