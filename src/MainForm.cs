@@ -20,6 +20,158 @@ namespace VolumeControler
     public partial class MainForm : Form
     {
         /// <summary>
+        /// Set while the custom position (自定) of an overlay is chosen: the overlay can then be
+        /// dragged, and publishes its location in maininfoLocation or keyststeLocation.
+        /// </summary>
+        public static bool setMainformLocation = false, setKeystateformLocation = false;
+        public static Point maininfoLocation, keyststeLocation;
+
+        private Keys
+                    Set_VUP1 = VolumeControler.Properties.UserSetting.Default.VUP1,
+                    Set_VUP2 = VolumeControler.Properties.UserSetting.Default.VUP2,
+                    Set_VDOWN1 = VolumeControler.Properties.UserSetting.Default.VDOWN1,
+                    Set_VDOWN2 = VolumeControler.Properties.UserSetting.Default.VDOWN2,
+                    Set_MUTE1 = VolumeControler.Properties.UserSetting.Default.MUTE1,
+                    Set_MUTE2 = VolumeControler.Properties.UserSetting.Default.MUTE2;
+
+        private MouseButtons
+                    MouseAdaptfirstbutton = VolumeControler.Properties.UserSetting.Default.MouseAdaptfirstbutton,
+                    MouseMuteButton_1 = VolumeControler.Properties.UserSetting.Default.MouseMuteButton_1,
+                    MouseMuteButton_2 = VolumeControler.Properties.UserSetting.Default.MouseMuteButton_2;
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills every control from UserSetting and scheduledtask, the inverse of button_save_Click.
+        /// </summary>
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            VolumeControler.Properties.UserSetting setting = VolumeControler.Properties.UserSetting.Default;
+            VolumeControler.Properties.scheduledtask task = VolumeControler.Properties.scheduledtask.Default;
+            label_version.Text += new Version(Application.ProductVersion);
+
+            this.switchButton_runwhenstart.Value = setting.RunWhenStart;
+            this.switchButton_forbidhotkey.Value = setting.ForbidHotkey;
+            //键盘
+            this.textBox_VUP1.Text = setting.VUP1_DISP;
+            this.textBox_VUP2.Text = setting.VUP2_DISP;
+            this.textBox_VDOWN1.Text = setting.VDOWN1_DISP;
+            this.textBox_VDOWN2.Text = setting.VDOWN2_DISP;
+            this.textBox_MUTE1.Text = setting.MUTE1_DISP;
+            this.textBox_MUTE2.Text = setting.MUTE2_DISP;
+            this.slider_KeyVolumeStep.Value = setting.KeyVolumeStep;
+            this.slider_KeyVolumeStep.Text = "  " + setting.KeyVolumeStep.ToString();
+            //鼠标
+            this.label_mouseAdaptbutton1.Text = mousedown_setmousehotkey(label_mouseAdaptbutton1, new MouseEventArgs(MouseAdaptfirstbutton, 0, 0, 0, 0));
+            this.label_mousemutobutton_1.Text = mousedown_setmousehotkey(label_mousemutobutton_1, new MouseEventArgs(MouseMuteButton_1, 0, 0, 0, 0));
+            this.label_mousemutobutton_2.Text = mousedown_setmousehotkey(label_mousemutobutton_2, new MouseEventArgs(MouseMuteButton_2, 0, 0, 0, 0));
+            switch (setting.XBUTTON1_FUNCTION)
+            {
+                case 0: this.radioButton_XBUTTON1_NONE.Checked = true; break;
+                case 1: this.radioButton_XBUTTON1_UP.Checked = true; break;
+                case 2: this.radioButton_XBUTTON1_DOWN.Checked = true; break;
+                case 3: this.radioButton_XBUTTON1_MUTE.Checked = true; break;
+            }
+            switch (setting.XBUTTON2_FUNCTION)
+            {
+                case 0: this.radioButton_XBUTTON2_NONE.Checked = true; break;
+                case 1: this.radioButton_XBUTTON2_UP.Checked = true; break;
+                case 2: this.radioButton_XBUTTON2_DOWN.Checked = true; break;
+                case 3: this.radioButton_XBUTTON2_MUTE.Checked = true; break;
+            }
+            this.slider_MouseVolumeStep.Value = setting.MouseVolumeStep;
+            this.slider_MouseVolumeStep.Text = "  " + setting.MouseVolumeStep.ToString();
+            //环境
+            this.switchButton_muteinsilentplace.Value = setting.LockMuteinpublicplace;
+            this.integerInput_publicvolumelimit.Value = setting.PublicplaceVolumelimit;
+            switch (setting.Circumstance)
+            {
+                case 0: this.radioButton_personalroom.Checked = true; break;
+                case 1: this.radioButton_publicroom.Checked = true; break;
+                case 2: this.radioButton_silentplace.Checked = true; break;
+            }
+            //电量
+            this.switchButton_LowPowerWarnning.Value = setting.LowPowerWarnning;
+            this.integerInput_lowpowerlevel.Value = setting.LowpowerLevel;
+            this.switchButton_ShowWhenPowerlinechanged.Value = setting.ShowWhenPowerlinechanged;
+            this.integerInput_shutdownlevel.Value = setting.ShutdownLevel;
+            this.integerInput_CountdownSeconds.Value = setting.CountdownSeconds;
+            this.integerInput_lowpower_frequence.Value = setting.lowpower_frequence;
+            //界面
+            this.switchButton_showvolume.Value = setting.ShowVolumeInformation;
+            this.switchButton_donotshowvolume_fn.Value = setting.ShowVolumeinfo_Fn;
+            this.slider_maintransparent.Value = setting.MainInfoFormTransparent;
+            this.slider_maintransparent.Text = setting.MainInfoFormTransparent.ToString() + "%";
+            switch (setting.MainInfoFormLocationMode)
+            {
+                case 0: this.checkBoxX_main_0.Checked = true; break;
+                case 1: this.checkBoxX_main_1.Checked = true; break;
+                case 2: this.checkBoxX_main_2.Checked = true; break;
+                case 3: this.checkBoxX_main_3.Checked = true; break;
+            }
+            this.switchButton_shownumlock.Value = setting.ShowNumLock;
+            this.switchButton_showcapslock.Value = setting.ShowCapsLock;
+            switch (setting.KeystateFormLocationMode)
+            {
+                case 0: this.checkBoxX_key_0.Checked = true; break;
+                case 1: this.checkBoxX_key_1.Checked = true; break;
+                case 2: this.checkBoxX_key_2.Checked = true; break;
+                case 3: this.checkBoxX_key_3.Checked = true; break;
+            }
+            this.slider_keystatetransparent.Value = setting.KeyStateFormTransparent;
+            this.slider_keystatetransparent.Text = setting.KeyStateFormTransparent.ToString() + "%";
+            //计划任务
+            switchButton_ON_1.Value = task.ON_1;
+            switchButton_ON_2.Value = task.ON_2;
+            switchButton_ON_3.Value = task.ON_3;
+            switchButton_ON_4.Value = task.ON_4;
+            switchButton_ON_5.Value = task.ON_5;
+            dateTimePicker_T1.Value = task.T1;
+            dateTimePicker_T2.Value = task.T2;
+            dateTimePicker_T3.Value = task.T3;
+            dateTimePicker_T4.Value = task.T4;
+            dateTimePicker_T5.Value = task.T5;
+            comboBox_TASK1.SelectedIndex = task.TASK1;
+            comboBox_TASK2.SelectedIndex = task.TASK2;
+            comboBox_TASK3.SelectedIndex = task.TASK3;
+            comboBox_TASK4.SelectedIndex = task.TASK4;
+            comboBox_TASK5.SelectedIndex = task.TASK5;
+        }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Dispose();
+        }
+
+        private void button_close_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void slider_KeyVolumeStep_ValueChanged(object sender, EventArgs e)
+        {
+            slider_KeyVolumeStep.Text = "  " + slider_KeyVolumeStep.Value.ToString();
+        }
+
+        private void slider_MouseVolumeStep_ValueChanged(object sender, EventArgs e)
+        {
+            slider_MouseVolumeStep.Text = "  " + slider_MouseVolumeStep.Value.ToString();
+        }
+
+        private void slider_maintransparent_ValueChanged(object sender, EventArgs e)
+        {
+            slider_maintransparent.Text = slider_maintransparent.Value.ToString() + "%";
+        }
+
+        private void slider_keystatetransparent_ValueChanged(object sender, EventArgs e)
+        {
+            slider_keystatetransparent.Text = slider_keystatetransparent.Value.ToString() + "%";
+        }
+
+        /// <summary>
         /// 保存快捷键
         /// </summary>
         private void button_save_Click(object sender, EventArgs e)
@@ -194,10 +346,10 @@ namespace VolumeControler
 
             #region 开机自启动注册表操作
 
-            // Passes the current switch state, a fixed entry name and MainForm.exedir. The
+            // Passes the current switch state, a fixed entry name and Settings.exedir. The
             // auto-start setting is therefore applied on every save, whether or not the switch
             // changed.
-            SetAutoRun(this.switchButton_runwhenstart.Value, "音量快捷助手", MainForm.exedir);
+            Settings.SetAutoRun(this.switchButton_runwhenstart.Value, "音量快捷助手", Settings.exedir);
             #endregion
         }
         #region 快捷键获取
@@ -599,10 +751,10 @@ namespace VolumeControler
                 if (this.checkBoxX_key_3.Checked)
                 {
                     // A new KeysataeForm replaces BackStage._keystateForm, and its location after
-                    // ShowKeyState is kept in keystateformLocation.
+                    // ShowKeyState is kept in keyststeLocation.
                     BackStage._keystateForm = new KeysataeForm();
                     BackStage._keystateForm.ShowKeyState();
-                    keystateformLocation = BackStage._keystateForm.Location;
+                    keyststeLocation = BackStage._keystateForm.Location;
                 }
                 else
                 {
