@@ -54,17 +54,17 @@ namespace VolumeControler
             if (checkBoxX_main_c.Checked)
             {
                 Properties.UserSetting.Default.MainInfoFormLocationMode = 0;
-                Properties.UserSetting.Default.MainInfoFormLocation =new Point((Screen.PrimaryScreen.Bounds.Width - BackStage.MainInfo_form.Width) / 2, (Screen.PrimaryScreen.Bounds.Height - BackStage.MainInfo_form.Height) / 2);
+                Properties.UserSetting.Default.MainInfoFormLocation =new Point((Screen.PrimaryScreen.Bounds.Width - BackStage._maininfoForm.Width) / 2, (Screen.PrimaryScreen.Bounds.Height - BackStage._maininfoForm.Height) / 2);
             }
             if (checkBoxX_main_b.Checked)
             {
                 Properties.UserSetting.Default.MainInfoFormLocationMode = 1;
-                Properties.UserSetting.Default.MainInfoFormLocation = new Point((Screen.PrimaryScreen.Bounds.Width - BackStage.MainInfo_form.Width) / 2, Screen.PrimaryScreen.Bounds.Height - BackStage.MainInfo_form.Height - 40);
+                Properties.UserSetting.Default.MainInfoFormLocation = new Point((Screen.PrimaryScreen.Bounds.Width - BackStage._maininfoForm.Width) / 2, Screen.PrimaryScreen.Bounds.Height - BackStage._maininfoForm.Height - 40);
             }
             if (checkBoxX_main_rb.Checked)
             {
                 Properties.UserSetting.Default.MainInfoFormLocationMode = 2;
-                Properties.UserSetting.Default.MainInfoFormLocation = new Point(Screen.PrimaryScreen.Bounds.Width - BackStage.MainInfo_form.Width - 40, Screen.PrimaryScreen.Bounds.Height - BackStage.MainInfo_form.Height - 40);
+                Properties.UserSetting.Default.MainInfoFormLocation = new Point(Screen.PrimaryScreen.Bounds.Width - BackStage._maininfoForm.Width - 40, Screen.PrimaryScreen.Bounds.Height - BackStage._maininfoForm.Height - 40);
             }
             if (checkBoxX_main_custom.Checked)
             {
@@ -122,7 +122,7 @@ namespace VolumeControler
 
             Properties.scheduledtask.Default.Save();
 
-            SetAutoRun(switchButton_AutoStart.Value, "音量快捷助手", SettingForm.exedir);
+            SetAutoRun(switchButton_AutoStart.Value, "音量快捷助手", Settings.exedir);
         }
 
         private void button_close_Click(object sender, EventArgs e)

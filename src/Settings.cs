@@ -11,6 +11,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using VolumeControler.Properties;
 
 namespace VolumeControler
 {
@@ -448,19 +449,9 @@ namespace VolumeControler
 
                 UserSetting.Default.Save();
             }
-            // Refreshes the lock indicator from the shared StartBackstage flags. With one flag
-            // set, that lock's checkbox decides; with both set, the two checkboxes choose
-            // CAPSLOCK, NUMLOCK or CAPSNUMLOCK, and the owner is hidden when neither is ticked.
-            // With neither flag set, nothing is called.
-            if (StartBackstage.CAPSLOCK && !StartBackstage.NUMLOCK) StartBackstage.INFOFORM.ShowHideKeylocks("CAPSLOCK", checkBox_showcapslock.Checked);
-            if (!StartBackstage.CAPSLOCK && StartBackstage.NUMLOCK) StartBackstage.INFOFORM.ShowHideKeylocks("NUMLOCK", checkBox_shownumlock.Checked);
-            if (StartBackstage.CAPSLOCK && StartBackstage.NUMLOCK)
-            {
-                if (checkBox_showcapslock.Checked && !checkBox_shownumlock.Checked) StartBackstage.INFOFORM.ShowHideKeylocks("CAPSLOCK",true);
-                if (!checkBox_showcapslock.Checked && checkBox_shownumlock.Checked) StartBackstage.INFOFORM.ShowHideKeylocks("NUMLOCK", true);
-                if (checkBox_showcapslock.Checked && checkBox_shownumlock.Checked) StartBackstage.INFOFORM.ShowHideKeylocks("CAPSNUMLOCK", true);
-                if (!checkBox_showcapslock.Checked && !checkBox_shownumlock.Checked) this.Owner.Hide();
-            }
+            // Refreshes the key-state overlay from the lock states and the ShowCapsLock and
+            // ShowNumLock settings just set, whether or not CHECK passed.
+            BackStage._keystateForm.ShowKeyState();
         }
         /// <summary>
         /// Validates the pending input, shows one message box covering whichever checks failed, and
