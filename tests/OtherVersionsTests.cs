@@ -1,0 +1,73 @@
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using VolumeControler.Properties;
+using Xunit;
+
+namespace VolumeControler.Tests
+{
+    /// <summary>
+    /// The about dialog, and the settings windows of the older (Settings) and newer (SettingForm)
+    /// versions that the build keeps.
+    /// </summary>
+    public class OtherVersionsTests
+    {
+        public OtherVersionsTests()
+        {
+            Ui.ResetSettings();
+        }
+
+        [Fact]
+        public void AboutShowsTheVersion()
+        {
+            using (var about = Ui.Open(new About()))
+                Assert.Equal("版本：" + typeof(About).Assembly.GetName().Version, Ui.Field<Label>(about, "version").Text);
+        }
+
+        [Fact]
+        public void SettingFormSavesAndRestoresItsDefaults()
+        {
+            using (var form = Ui.Open(new SettingForm()))
+            {
+                Ui.Field<SwitchButton>(form, "switchButton_usehotkey").Value = true;
+                Ui.Raise(Ui.Field<TextBox>(form, "textBox_VDOWN"), "OnKeyDown", new KeyEventArgs(Keys.End | Keys.Control));
+                Ui.Field<RadioButton>(form, "radioButton_capdontshow").Checked = true;
+                Ui.Click(form, "button_save");
+            }
+            UserSetting.Default.Reload();
+            Assert.Equal(Keys.End | Keys.Control, UserSetting.Default.VDOWN_hotkey);
+            using (var form = Ui.Open(new SettingForm()))
+            {
+                Assert.True(Ui.Field<SwitchButton>(form, "switchButton_usehotkey").Value);
+                Assert.Equal("Ctrl+End", Ui.Field<TextBox>(form, "textBox_VDOWN").Text);
+                Assert.True(Ui.Field<RadioButton>(form, "radioButton_capdontshow").Checked);
+                Ui.Click(form, "button_default");
+                Assert.False(Ui.Field<SwitchButton>(form, "switchButton_usehotkey").Value);
+                Assert.Equal("", Ui.Field<TextBox>(form, "textBox_VDOWN").Text);
+                Assert.True(Ui.Field<RadioButton>(form, "radioButton_capshowinS").Checked);
+            }
+            UserSetting.Default.Reload();
+            Assert.False(UserSetting.Default.UseHotkey);
+        }
+
+        [Fact]
+        public void SettingsApplySavesThreeCustomKeysAndAPresetPosition()
+        {
+            BackStage._keystateForm = new KeysataeForm();
+            using (var settings = new Settings { Owner = new MainInfoForm() })
+            {
+                Ui.Open(settings);
+                Ui.Field<CheckBox>(settings, "checkBox_ctrl_F").Checked = true;
+                Ui.Field<ComboBox>(settings, "comboBox_up").SelectedItem = "F2";
+                Ui.Field<ComboBox>(settings, "comboBox_down").SelectedItem = "F3";
+                Ui.Field<ComboBox>(settings, "comboBox_mute").SelectedItem = "F4";
+                Ui.Field<RadioButton>(settings, "radioButton_centerscreen").Checked = true;
+                Ui.Click(settings, "btn_aply");
+            }
+            UserSetting.Default.Reload();
+            Assert.Equal(Keys.F2, UserSetting.Default.F_Up);
+            Assert.Equal(Keys.F3, UserSetting.Default.F_Down);
+            Assert.Equal(Keys.F4, UserSetting.Default.F_Mute);
+            Assert.Equal("CENTER", UserSetting.Default.PicPosMode);
+        }
+    }
+}

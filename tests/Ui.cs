@@ -1,0 +1,50 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using VolumeControler.Properties;
+
+namespace VolumeControler.Tests
+{
+    /// <summary>
+    /// Reaches the forms' designer-made controls and raises their input events as the user's
+    /// actions would.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+        }
+
+        /// <summary>Raises an input event (OnKeyDown, OnMouseDown, ...) on a control.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, Any, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        public static void Click(object owner, string button)
+        {
+            Field<Button>(owner, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Both settings stores back at their defaults and freshly read, as on a first start.
+        /// </summary>
+        public static void ResetSettings()
+        {
+            UserSetting.Default.Reset();
+            scheduledtask.Default.Reset();
+            UserSetting.Default.Reload();
+            scheduledtask.Default.Reload();
+        }
+    }
+}
