@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using VolumeControler.Properties;
 using Xunit;
@@ -85,6 +87,35 @@ namespace VolumeControler.Tests
                 Assert.Equal(0.6, form.Opacity, 2);
                 form.ShowVolumeInformation(35.4f, true);
                 Assert.Equal("静音", text.Text);
+            }
+        }
+        [Fact]
+        public void TrayMenuOpensTheSettingsWindowAndTheAboutDialog()
+        {
+            using (var backstage = new BackStage())
+            {
+                Ui.Field<ToolStripMenuItem>(backstage, "设置ToolStripMenuItem").PerformClick();
+                Ui.Field<ToolStripMenuItem>(backstage, "关于ToolStripMenuItem").PerformClick();
+                Form[] opened = Application.OpenForms.Cast<Form>().Where(f => f is MainForm || f is About).ToArray();
+                Assert.Equal(new[] { typeof(MainForm), typeof(About) }, opened.Select(f => f.GetType()).OrderBy(t => t.Name != "MainForm"));
+                Assert.All(opened, f => Assert.True(f.Visible));
+                foreach (Form form in opened)
+                    form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void LockChangeShowsTheKeyStateOnANewOverlayWhereTheOldWasClosed()
+        {
+            using (var backstage = new BackStage())
+            {
+                BackStage.Capslock = !Control.IsKeyLocked(Keys.CapsLock);
+                BackStage.Numlock = Control.IsKeyLocked(Keys.NumLock);
+                BackStage._keystateForm.Dispose();
+                Ui.Field<Timer>(backstage, "timer_keystate").GetType().GetMethod("OnTick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(Ui.Field<Timer>(backstage, "timer_keystate"), new object[] { EventArgs.Empty });
+                Assert.Equal(Control.IsKeyLocked(Keys.CapsLock), BackStage.Capslock);
+                Assert.False(BackStage._keystateForm.IsDisposed);
             }
         }
     }
