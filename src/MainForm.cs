@@ -112,6 +112,7 @@ namespace VolumeControler
                 case 2: this.checkBoxX_main_2.Checked = true; break;
                 case 3: this.checkBoxX_main_3.Checked = true; break;
             }
+            maininfoLocation = setting.MainInfoFormLocation;
             this.switchButton_shownumlock.Value = setting.ShowNumLock;
             this.switchButton_showcapslock.Value = setting.ShowCapsLock;
             switch (setting.KeystateFormLocationMode)
@@ -121,6 +122,7 @@ namespace VolumeControler
                 case 2: this.checkBoxX_key_2.Checked = true; break;
                 case 3: this.checkBoxX_key_3.Checked = true; break;
             }
+            keyststeLocation = setting.KeystateFormLocation;
             this.slider_keystatetransparent.Value = setting.KeyStateFormTransparent;
             this.slider_keystatetransparent.Text = setting.KeyStateFormTransparent.ToString() + "%";
             //计划任务

@@ -186,6 +186,21 @@ namespace VolumeControler.Tests
         }
 
         [Fact]
+        public void SavingAfterARestartKeepsTheCustomOverlayPlaces()
+        {
+            UserSetting.Default.MainInfoFormLocationMode = UserSetting.Default.KeystateFormLocationMode = 3;
+            UserSetting.Default.MainInfoFormLocation = new Point(140, 58);
+            UserSetting.Default.KeystateFormLocation = new Point(300, 200);
+            UserSetting.Default.Save();
+            MainForm.maininfoLocation = MainForm.keyststeLocation = Point.Empty;
+            using (var form = Ui.Open(new MainForm()))
+                Ui.Click(form, "button_save");
+            UserSetting.Default.Reload();
+            Assert.Equal(new Point(140, 58), UserSetting.Default.MainInfoFormLocation);
+            Assert.Equal(new Point(300, 200), UserSetting.Default.KeystateFormLocation);
+        }
+
+        [Fact]
         public void SavingWritesOrRemovesTheStartupEntry()
         {
             const string run = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
