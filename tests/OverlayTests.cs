@@ -112,8 +112,7 @@ namespace VolumeControler.Tests
                 BackStage.Capslock = !Control.IsKeyLocked(Keys.CapsLock);
                 BackStage.Numlock = Control.IsKeyLocked(Keys.NumLock);
                 BackStage._keystateForm.Dispose();
-                Ui.Field<Timer>(backstage, "timer_keystate").GetType().GetMethod("OnTick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(Ui.Field<Timer>(backstage, "timer_keystate"), new object[] { EventArgs.Empty });
+                Ui.Raise(Ui.Field<Timer>(backstage, "timer_keystate"), "OnTick", EventArgs.Empty);
                 Assert.Equal(Control.IsKeyLocked(Keys.CapsLock), BackStage.Capslock);
                 Assert.False(BackStage._keystateForm.IsDisposed);
             }

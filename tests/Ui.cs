@@ -25,10 +25,10 @@ namespace VolumeControler.Tests
             return (T)owner.GetType().GetField(name, Any).GetValue(owner);
         }
 
-        /// <summary>Raises an input event (OnKeyDown, OnMouseDown, ...) on a control.</summary>
-        public static void Raise(Control control, string method, EventArgs e)
+        /// <summary>Raises an event (OnKeyDown, OnMouseDown, a timer's OnTick, ...) on a control or component.</summary>
+        public static void Raise(object target, string method, EventArgs e)
         {
-            control.GetType().GetMethod(method, Any, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            target.GetType().GetMethod(method, Any, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e });
         }
 
         public static void Click(object owner, string button)
