@@ -3,7 +3,7 @@
  * audio device and the two overlays (volume and key state), puts the tray icon whose menu opens the
  * settings window and the about dialog or ends the program, and watches Caps Lock and Num Lock: on
  * a change it publishes the new states in Capslock and Numlock and has the key-state overlay show
- * them, with a new overlay where ShowKeyState closed the old one.
+ * them, with a new overlay where the settings window closed the old one.
  */
 using System;
 using System.Drawing;

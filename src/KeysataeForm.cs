@@ -79,7 +79,7 @@ namespace VolumeControler
                 }
                 if (UserSetting.Default.ShowCapsLock == false && UserSetting.Default.ShowNumLock == false)
                 {
-                    Close();
+                    Hide();
                 }
             }
             // With both locks off the overlay is hidden.

@@ -51,13 +51,15 @@ namespace VolumeControler.Tests
         }
 
         [Fact]
-        public void KeyStateOverlayHidesOrClosesWhenThereIsNothingToShow()
+        public void KeyStateOverlayHidesWhenThereIsNothingToShow()
         {
             Assert.False(KeyState(true, false, false, true).Visible);
             Assert.False(KeyState(false, true, true, false).Visible);
             Assert.False(KeyState(false, false, true, true).Visible);
             KeysataeForm form = KeyState(true, true, false, false);
-            Assert.True(form.IsDisposed);
+            Assert.False(form.Visible);
+            // The hidden overlay still serves the next lock change.
+            Assert.Equal(Resources.CapsLock.Size, KeyState(true, false, true, true, form).BackgroundImage.Size);
         }
 
         [Fact]
