@@ -27,6 +27,8 @@ namespace VolumeControler
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new BackStage());
+                // Keeps the mutex, and with it its name, alive until the program ends.
+                GC.KeepAlive(m);
             }
             else
             {
