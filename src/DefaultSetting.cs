@@ -391,5 +391,26 @@ namespace VolumeControler.Properties
         {
             get {return (int)this["lowpower_frequence"];}
         }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool LockMuteinpublicplace
+        {
+            get {return (bool)this["LockMuteinpublicplace"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("50")]
+        public int PublicplaceVolumelimit
+        {
+            get {return (int)this["PublicplaceVolumelimit"];}
+        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int Circumstance
+        {
+            get {return (int)this["Circumstance"];}
+        }
     }
 }

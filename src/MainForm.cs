@@ -550,6 +550,9 @@ namespace VolumeControler
             {
                 // Each default is mapped to the same caption mousedown_setmousehotkey would give.
                 // A default outside the five listed buttons leaves the label unchanged.
+                MouseAdaptfirstbutton = VolumeControler.Properties.DefaultSetting.Default.MouseAdaptfirstbutton;
+                MouseMuteButton_1 = VolumeControler.Properties.DefaultSetting.Default.MouseMuteButton_1;
+                MouseMuteButton_2 = VolumeControler.Properties.DefaultSetting.Default.MouseMuteButton_2;
                 if (VolumeControler.Properties.DefaultSetting.Default.MouseAdaptfirstbutton == MouseButtons.Left)
                     this.label_mouseAdaptbutton1.Text = "按住左键";
                 if (VolumeControler.Properties.DefaultSetting.Default.MouseAdaptfirstbutton == MouseButtons.Right)
@@ -620,12 +623,14 @@ namespace VolumeControler
             //环境
             if (this.音量自动控制.IsSelected)
             {
-                this.switchButton_LowPowerWarnning.Value = VolumeControler.Properties.DefaultSetting.Default.LowPowerWarnning;
-                this.integerInput_lowpowerlevel.Value = VolumeControler.Properties.DefaultSetting.Default.LowpowerLevel;
-                this.switchButton_ShowWhenPowerlinechanged.Value = VolumeControler.Properties.DefaultSetting.Default.ShowWhenPowerlinechanged;
-                this.integerInput_shutdownlevel.Value = VolumeControler.Properties.DefaultSetting.Default.ShutdownLevel;
-                this.integerInput_CountdownSeconds.Value = VolumeControler.Properties.DefaultSetting.Default.CountdownSeconds;
-                this.integerInput_lowpower_frequence.Value = VolumeControler.Properties.DefaultSetting.Default.lowpower_frequence;
+                this.switchButton_muteinsilentplace.Value = VolumeControler.Properties.DefaultSetting.Default.LockMuteinpublicplace;
+                this.integerInput_publicvolumelimit.Value = VolumeControler.Properties.DefaultSetting.Default.PublicplaceVolumelimit;
+                switch (VolumeControler.Properties.DefaultSetting.Default.Circumstance)
+                {
+                    case 0: this.radioButton_personalroom.Checked = true; break;
+                    case 1: this.radioButton_publicroom.Checked = true; break;
+                    case 2: this.radioButton_silentplace.Checked = true; break;
+                }
             }
             //电量
             if (this.电量监控.IsSelected)
@@ -636,6 +641,7 @@ namespace VolumeControler
                 this.switchButton_ShowWhenPowerlinechanged.Value = VolumeControler.Properties.DefaultSetting.Default.ShowWhenPowerlinechanged;
                 this.integerInput_shutdownlevel.Value = VolumeControler.Properties.DefaultSetting.Default.ShutdownLevel;
                 this.integerInput_CountdownSeconds.Value = VolumeControler.Properties.DefaultSetting.Default.CountdownSeconds;
+                this.integerInput_lowpower_frequence.Value = VolumeControler.Properties.DefaultSetting.Default.lowpower_frequence;
             }
             //界面
             if (this.界面设置.IsSelected && this.音量电量显示.IsSelected)

@@ -139,6 +139,27 @@ namespace VolumeControler.Tests
                 Assert.Equal(70, Ui.Field<Slider>(form, "slider_maintransparent").Value);
                 Assert.True(Ui.Field<SwitchButton>(form, "switchButton_forbidhotkey").Value);
             }
+            using (var form = Ui.Open(new MainForm()))
+            {
+                Choose(form, "superTabControl_setting", "音量调节");
+                Choose(form, "superTabControl_volume", "音量自动控制");
+                Ui.Field<SwitchButton>(form, "switchButton_muteinsilentplace").Value = true;
+                Ui.Field<IntegerInput>(form, "integerInput_publicvolumelimit").Value = 33;
+                Ui.Field<RadioButton>(form, "radioButton_silentplace").Checked = true;
+                Ui.Field<IntegerInput>(form, "integerInput_lowpowerlevel").Value = 9;
+                Ui.Field<ToolStripMenuItem>(form, "恢复本页默认ToolStripMenuItem").PerformClick();
+                Assert.False(Ui.Field<SwitchButton>(form, "switchButton_muteinsilentplace").Value);
+                Assert.Equal(DefaultSetting.Default.PublicplaceVolumelimit, Ui.Field<IntegerInput>(form, "integerInput_publicvolumelimit").Value);
+                Assert.True(Ui.Field<RadioButton>(form, "radioButton_personalroom").Checked);
+                Assert.Equal(9, Ui.Field<IntegerInput>(form, "integerInput_lowpowerlevel").Value);
+                // The mouse page's restore puts back the buttons that save stores, not only their captions.
+                Choose(form, "superTabControl_volume", "鼠标");
+                Ui.Raise(Ui.Field<Label>(form, "label_mouseAdaptbutton1"), "OnMouseDown", new MouseEventArgs(MouseButtons.Middle, 1, 0, 0, 0));
+                Ui.Field<ToolStripMenuItem>(form, "恢复本页默认ToolStripMenuItem").PerformClick();
+                Ui.Click(form, "button_save");
+            }
+            UserSetting.Default.Reload();
+            Assert.Equal(DefaultSetting.Default.MouseAdaptfirstbutton, UserSetting.Default.MouseAdaptfirstbutton);
         }
 
         /// <summary>
