@@ -296,9 +296,9 @@ namespace VolumeControler
                 UserSetting.Default.PicPosTop = Screen.PrimaryScreen.Bounds.Height - 200;
                 UserSetting.Default.PicPosLeft = Screen.PrimaryScreen.Bounds.Width - 200;
             }
-            // Non-numeric text makes int.Parse throw FormatException here, before CHECK runs. The
-            // owner is moved even if CHECK later rejects the values as out of range.
-            if (radioButton_customlocation.Checked)
+            // Non-numeric text skips this block, and CHECK then rejects it. The owner is moved
+            // even if CHECK later rejects the values as out of range.
+            if (radioButton_customlocation.Checked && int.TryParse(textBox_top.Text, out _) && int.TryParse(textBox_left.Text, out _))
             {
                 UserSetting.Default.PicPosMode = "CUSTOM";
                 this.Owner.Top = int.Parse(textBox_top.Text);
@@ -464,9 +464,9 @@ namespace VolumeControler
             int ScreenHeight = Screen.PrimaryScreen.Bounds.Height - this.Owner.Height;
             int ScreenWidth = Screen.PrimaryScreen.Bounds.Width - this.Owner.Width;
             // Both boxes are parsed even when the custom position is off; they then hold TOP and
-            // LEFT, so parsing succeeds, but non-numeric custom text throws FormatException.
-            int top = int.Parse(textBox_top.Text);
-            int left = int.Parse(textBox_left.Text);
+            // LEFT, so parsing succeeds, and non-numeric custom text counts as out of range.
+            int top, left;
+            bool numeric = int.TryParse(textBox_top.Text, out top) & int.TryParse(textBox_left.Text, out left);
             string messageshow = null;
             string titleshow = "设置出错！";
             bool CtrlFflag = false;
@@ -484,7 +484,7 @@ namespace VolumeControler
             }
             if (CustomPos)
             {
-                if ((top < 0) || (top > ScreenHeight) || (left < 0) || (left > ScreenWidth))
+                if (!numeric || (top < 0) || (top > ScreenHeight) || (left < 0) || (left > ScreenWidth))
                     CustomPosflag = true;
             }
             if (CtrlFflag && !CustomPosflag)
@@ -509,11 +509,13 @@ namespace VolumeControler
         }
 
         /// <summary>
-        /// Runs Apply and then closes whatever CHECK decided, so rejected values are not written to
-        /// disk.
+        /// Checks the input first: rejected input shows CHECK's message and leaves the dialog open
+        /// with nothing applied; otherwise runs Apply and closes.
         /// </summary>
         private void btn_OK_Click(object sender, System.EventArgs e)
         {
+            if (!CHECK(checkBox_ctrl_F.Checked, radioButton_customlocation.Checked))
+                return;
             this.btn_aply_Click(sender, e);
             this.Close();
         }

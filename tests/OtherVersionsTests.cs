@@ -69,5 +69,25 @@ namespace VolumeControler.Tests
             Assert.Equal(Keys.F4, UserSetting.Default.F_Mute);
             Assert.Equal("CENTER", UserSetting.Default.PicPosMode);
         }
+
+        [Fact]
+        public void SettingsRejectsClashingKeysAndABadPositionAndStaysOpen()
+        {
+            BackStage._keystateForm = new KeysataeForm();
+            using (var settings = new Settings { Owner = new MainInfoForm() })
+            {
+                Ui.Open(settings);
+                Ui.Field<CheckBox>(settings, "checkBox_ctrl_F").Checked = true;
+                Ui.Field<ComboBox>(settings, "comboBox_up").SelectedItem = "F2";
+                Ui.Field<ComboBox>(settings, "comboBox_down").SelectedItem = "F2";
+                Ui.Field<RadioButton>(settings, "radioButton_customlocation").Checked = true;
+                Ui.Field<TextBox>(settings, "textBox_top").Text = "";
+                Assert.Equal(new[] { "设置出错！" }, Ui.AnswerMessageBoxes(() => Ui.Click(settings, "btn_aply")));
+                Assert.Equal(new[] { "设置出错！" }, Ui.AnswerMessageBoxes(() => Ui.Click(settings, "btn_OK")));
+                Assert.True(settings.Visible);
+            }
+            UserSetting.Default.Reload();
+            Assert.NotEqual("CUSTOM", UserSetting.Default.PicPosMode);
+        }
     }
 }

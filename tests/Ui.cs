@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VolumeControler.Properties;
@@ -34,6 +36,29 @@ namespace VolumeControler.Tests
         public static void Click(object owner, string button)
         {
             Field<Button>(owner, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs action, answering each modal window (a message box) that it opens, and gives
+        /// those windows' captions.
+        /// </summary>
+        public static List<string> AnswerMessageBoxes(Action action)
+        {
+            var captions = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        captions.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return captions;
         }
 
         /// <summary>
