@@ -182,10 +182,18 @@ namespace VolumeControler
         /// <returns>是否写入注册表成功</returns>             
         public static bool SetAutoRun(bool started, string exeName, string path)
         {
-            RegistryKey reg = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
-            if (reg == null)
+            RegistryKey reg;
+            try
             {
-                reg = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
+                reg = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+                if (reg == null)
+                {
+                    reg = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
+                }
+            }
+            catch
+            {
+                return false;
             }
             if (started == true)
             {
@@ -196,6 +204,7 @@ namespace VolumeControler
                 }
                 catch
                 {
+                    reg.Close();
                     return false;
                 }
             }
@@ -208,6 +217,7 @@ namespace VolumeControler
                 }
                 catch
                 {
+                    reg.Close();
                     return false;
                 }
             }

@@ -97,16 +97,24 @@ namespace VolumeControler
 
         /// <summary>
         /// Adds or removes the value named exeName under the local-machine Run key, creating the
-        /// key if it is absent. Returns false when setting or deleting throws, for example when
-        /// started is false and no value of that name exists, because RegistryKey.DeleteValue
-        /// throws ArgumentException in that case.
+        /// key if it is absent. Returns false when opening, setting or deleting throws, for example
+        /// without the rights to write that key, or when started is false and no value of that
+        /// name exists, because RegistryKey.DeleteValue throws ArgumentException in that case.
         /// </summary>
         static public bool SetAutoRun(bool started, string exeName, string path)
         {
-            RegistryKey rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-            if (rk == null)
+            RegistryKey rk;
+            try
             {
-                rk = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
+                rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                if (rk == null)
+                {
+                    rk = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
+                }
+            }
+            catch
+            {
+                return false;
             }
 
             if (started)
@@ -118,6 +126,7 @@ namespace VolumeControler
                 }
                 catch
                 {
+                    rk.Close();
                     return false;
                 }
             }
@@ -130,6 +139,7 @@ namespace VolumeControler
                 }
                 catch
                 {
+                    rk.Close();
                     return false;
                 }
             }
