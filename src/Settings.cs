@@ -35,10 +35,10 @@ namespace VolumeControler
         const uint F12 = 0x7B;
 
         /// <summary>
-        /// Captured once, when the class is first used, so both paths follow the working directory
-        /// at that moment; exedir is the value written to the startup registry entry.
+        /// Captured once, when the class is first used: the folder of the running executable,
+        /// whatever the working directory; exedir is the value written to the startup registry entry.
         /// </summary>
-        static public string dir = System.IO.Directory.GetCurrentDirectory();
+        static public string dir = Application.StartupPath;
         static public string exedir = dir + @"\VolumeControler.exe";
 
         private System.Windows.Forms.Button btn_OK;

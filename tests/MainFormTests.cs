@@ -235,6 +235,8 @@ namespace VolumeControler.Tests
                 using (RegistryKey key = Registry.LocalMachine.OpenSubKey(run))
                     Assert.Equal(on ? Settings.exedir : null, key.GetValue("音量快捷助手"));
             }
+            // The entry names the program in its own folder, whatever the working directory.
+            Assert.StartsWith(Application.StartupPath, Settings.exedir);
         }
     }
 }
