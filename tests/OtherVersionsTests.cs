@@ -49,17 +49,26 @@ namespace VolumeControler.Tests
             Assert.False(UserSetting.Default.UseHotkey);
         }
 
+        /// <summary>
+        /// Opens the older settings dialog, owned by an overlay, with Ctrl+custom keys on and the
+        /// given keys chosen.
+        /// </summary>
+        static Settings OpenSettings(string up, string down, string mute)
+        {
+            BackStage._keystateForm = new KeysataeForm();
+            Settings settings = Ui.Open(new Settings { Owner = new MainInfoForm() });
+            Ui.Field<CheckBox>(settings, "checkBox_ctrl_F").Checked = true;
+            Ui.Field<ComboBox>(settings, "comboBox_up").SelectedItem = up;
+            Ui.Field<ComboBox>(settings, "comboBox_down").SelectedItem = down;
+            Ui.Field<ComboBox>(settings, "comboBox_mute").SelectedItem = mute;
+            return settings;
+        }
+
         [Fact]
         public void SettingsApplySavesThreeCustomKeysAndAPresetPosition()
         {
-            BackStage._keystateForm = new KeysataeForm();
-            using (var settings = new Settings { Owner = new MainInfoForm() })
+            using (Settings settings = OpenSettings("F2", "F3", "F4"))
             {
-                Ui.Open(settings);
-                Ui.Field<CheckBox>(settings, "checkBox_ctrl_F").Checked = true;
-                Ui.Field<ComboBox>(settings, "comboBox_up").SelectedItem = "F2";
-                Ui.Field<ComboBox>(settings, "comboBox_down").SelectedItem = "F3";
-                Ui.Field<ComboBox>(settings, "comboBox_mute").SelectedItem = "F4";
                 Ui.Field<RadioButton>(settings, "radioButton_centerscreen").Checked = true;
                 Ui.Click(settings, "btn_aply");
             }
@@ -73,13 +82,8 @@ namespace VolumeControler.Tests
         [Fact]
         public void SettingsRejectsClashingKeysAndABadPositionAndStaysOpen()
         {
-            BackStage._keystateForm = new KeysataeForm();
-            using (var settings = new Settings { Owner = new MainInfoForm() })
+            using (Settings settings = OpenSettings("F2", "F2", "F4"))
             {
-                Ui.Open(settings);
-                Ui.Field<CheckBox>(settings, "checkBox_ctrl_F").Checked = true;
-                Ui.Field<ComboBox>(settings, "comboBox_up").SelectedItem = "F2";
-                Ui.Field<ComboBox>(settings, "comboBox_down").SelectedItem = "F2";
                 Ui.Field<RadioButton>(settings, "radioButton_customlocation").Checked = true;
                 Ui.Field<TextBox>(settings, "textBox_top").Text = "";
                 Assert.Equal(new[] { "设置出错！" }, Ui.AnswerMessageBoxes(() => Ui.Click(settings, "btn_aply")));
