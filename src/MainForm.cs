@@ -548,11 +548,11 @@ namespace VolumeControler
             //鼠标
             if (this.鼠标.IsSelected)
             {
-                // Each default is mapped to the same caption mousedown_setmousehotkey would give.
-                // A default outside the five listed buttons leaves the label unchanged.
                 MouseAdaptfirstbutton = VolumeControler.Properties.DefaultSetting.Default.MouseAdaptfirstbutton;
                 MouseMuteButton_1 = VolumeControler.Properties.DefaultSetting.Default.MouseMuteButton_1;
                 MouseMuteButton_2 = VolumeControler.Properties.DefaultSetting.Default.MouseMuteButton_2;
+                // Each default is mapped to the same caption mousedown_setmousehotkey would give.
+                // A default outside the five listed buttons leaves the label unchanged.
                 if (VolumeControler.Properties.DefaultSetting.Default.MouseAdaptfirstbutton == MouseButtons.Left)
                     this.label_mouseAdaptbutton1.Text = "按住左键";
                 if (VolumeControler.Properties.DefaultSetting.Default.MouseAdaptfirstbutton == MouseButtons.Right)
