@@ -179,7 +179,7 @@ namespace VolumeControler
         private string mousedown_setmousehotkey(object sender, MouseEventArgs e)
         {
             string mousehotkey=string.Empty;        
-            if (sender == (Object)label_mouseAdaptbutton1)
+            if (sender == label_mouseAdaptbutton1)
             {
                 if (e.Button == MouseButtons.Left)  mousehotkey="按住左键";
                 if (e.Button == MouseButtons.Right) mousehotkey="按住右键";
@@ -187,7 +187,7 @@ namespace VolumeControler
                 if (e.Button == MouseButtons.XButton1) mousehotkey="按住X键1";
                 if (e.Button == MouseButtons.XButton2) mousehotkey="按住X键2";
             }
-            else if (sender == (Object)label_mousemutobutton_1 || sender == (Object)label_mousemutobutton_2)
+            else if (sender == label_mousemutobutton_1 || sender == label_mousemutobutton_2)
             {
                 if (e.Button == MouseButtons.Left)  mousehotkey = "左键";
                 if (e.Button == MouseButtons.Right) mousehotkey = "右键";

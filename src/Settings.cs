@@ -209,9 +209,9 @@ namespace VolumeControler
             checkBox_mousetomute.Checked = UserSetting.Default.RButtonAndMButton;
             // ToString() on the stored Keys value yields a name such as "F5", which is matched
             // against the combo box items.
-            this.comboBox_up.SelectedItem = ((Keys)(UserSetting.Default.F_Up)).ToString();
-            this.comboBox_down.SelectedItem = ((Keys)(UserSetting.Default.F_Down)).ToString();
-            this.comboBox_mute.SelectedItem = ((Keys)(UserSetting.Default.F_Mute)).ToString();
+            this.comboBox_up.SelectedItem = UserSetting.Default.F_Up.ToString();
+            this.comboBox_down.SelectedItem = UserSetting.Default.F_Down.ToString();
+            this.comboBox_mute.SelectedItem = UserSetting.Default.F_Mute.ToString();
 
             // Called directly because CheckedChanged fires only on a change, and at first no radio
             // button was checked, so choosing a preset may raise no event at all.
@@ -253,9 +253,9 @@ namespace VolumeControler
             checkBox_Rbuttonwheel.Checked = DefaultSetting.Default.RButtonwheel;
             checkBox_Mbuttonwheel.Checked = DefaultSetting.Default.MButtonwheel;
             checkBox_mousetomute.Checked = DefaultSetting.Default.RButtonAndMButton;
-            this.comboBox_up.SelectedItem = ((Keys)(DefaultSetting.Default.F_Up)).ToString();
-            this.comboBox_down.SelectedItem = ((Keys)(DefaultSetting.Default.F_Down)).ToString();
-            this.comboBox_mute.SelectedItem = ((Keys)(DefaultSetting.Default.F_Mute)).ToString();
+            this.comboBox_up.SelectedItem = DefaultSetting.Default.F_Up.ToString();
+            this.comboBox_down.SelectedItem = DefaultSetting.Default.F_Down.ToString();
+            this.comboBox_mute.SelectedItem = DefaultSetting.Default.F_Mute.ToString();
         }
 
         private void cancel_Click(object sender, System.EventArgs e)
