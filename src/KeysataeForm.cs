@@ -101,13 +101,10 @@ namespace VolumeControler
 
         private void KeysataeForm_MouseMove(object sender, MouseEventArgs e)
         {
-            int x, y;
             Point formlocation = this.PointToScreen(e.Location);
             // Example: a grab at (10,5) with the cursor at screen (300,200) gives a top-left of
             // (290,195).
-            x = formlocation.X - pointtoclient.X;
-            y = this.PointToScreen(e.Location).Y - pointtoclient.Y;
-            MainForm.Moveform(this,CanMoveKeystateForm, x, y);
+            MainForm.Moveform(this,CanMoveKeystateForm, formlocation.X - pointtoclient.X, formlocation.Y - pointtoclient.Y);
             // The current location is published after every move.
             MainForm.keyststeLocation = Location;
 
