@@ -16,7 +16,7 @@ namespace VolumeControler
     {
         public static MMDevice AudioDevice = new MMDeviceEnumerator().GetDefaultAudioEndpoint(EDataFlow.eRender, ERole.eMultimedia);
         public static MainInfoForm _maininfoForm = new MainInfoForm();
-        public static KeysataeForm _keystateForm = new KeysataeForm();
+        public static KeystateForm _keystateForm = new KeystateForm();
         /// <summary>
         /// The lock states as last seen by the timer.
         /// </summary>
@@ -59,7 +59,7 @@ namespace VolumeControler
             Capslock = capslock;
             Numlock = numlock;
             if (_keystateForm.IsDisposed)
-                _keystateForm = new KeysataeForm();
+                _keystateForm = new KeystateForm();
             _keystateForm.ShowKeyState();
         }
 

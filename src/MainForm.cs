@@ -758,9 +758,9 @@ namespace VolumeControler
                 MainForm.setKeystateformLocation = this.checkBoxX_key_3.Checked;
                 if (this.checkBoxX_key_3.Checked)
                 {
-                    // A new KeysataeForm replaces BackStage._keystateForm, and its location after
+                    // A new KeystateForm replaces BackStage._keystateForm, and its location after
                     // ShowKeyState is kept in keyststeLocation.
-                    BackStage._keystateForm = new KeysataeForm();
+                    BackStage._keystateForm = new KeystateForm();
                     BackStage._keystateForm.ShowKeyState();
                     keyststeLocation = BackStage._keystateForm.Location;
                 }

@@ -2,7 +2,7 @@
  * The volume overlay. ShowVolumeInformation reapplies the saved placement and transparency, shows
  * the level as a whole percentage or that the sound is muted, and shows the window without taking
  * the focus. While MainForm's placement flag is set the overlay can be dragged with the mouse, as
- * KeysataeForm can: MouseDown records the grab offset, MouseMove moves the form and publishes its
+ * KeystateForm can: MouseDown records the grab offset, MouseMove moves the form and publishes its
  * location in MainForm.maininfoLocation, and MouseUp ends the drag.
  */
 using System;

@@ -55,7 +55,7 @@ namespace VolumeControler.Tests
         /// </summary>
         static Settings OpenSettings(string up, string down, string mute)
         {
-            BackStage._keystateForm = new KeysataeForm();
+            BackStage._keystateForm = new KeystateForm();
             Settings settings = Ui.Open(new Settings { Owner = new MainInfoForm() });
             Ui.Field<CheckBox>(settings, "checkBox_ctrl_F").Checked = true;
             Ui.Field<ComboBox>(settings, "comboBox_up").SelectedItem = up;

@@ -28,13 +28,13 @@ namespace VolumeControler.Tests
             }
         }
 
-        static KeysataeForm KeyState(bool capslock, bool numlock, bool showCaps, bool showNum, KeysataeForm form = null)
+        static KeystateForm KeyState(bool capslock, bool numlock, bool showCaps, bool showNum, KeystateForm form = null)
         {
             BackStage.Capslock = capslock;
             BackStage.Numlock = numlock;
             UserSetting.Default.ShowCapsLock = showCaps;
             UserSetting.Default.ShowNumLock = showNum;
-            form = form ?? Ui.Open(new KeysataeForm());
+            form = form ?? Ui.Open(new KeystateForm());
             form.ShowKeyState();
             return form;
         }
@@ -56,7 +56,7 @@ namespace VolumeControler.Tests
             Assert.False(KeyState(true, false, false, true).Visible);
             Assert.False(KeyState(false, true, true, false).Visible);
             Assert.False(KeyState(false, false, true, true).Visible);
-            KeysataeForm form = KeyState(true, true, false, false);
+            KeystateForm form = KeyState(true, true, false, false);
             Assert.False(form.Visible);
             // The hidden overlay still serves the next lock change.
             Assert.Equal(Resources.CapsLock.Size, KeyState(true, false, true, true, form).BackgroundImage.Size);
@@ -68,7 +68,7 @@ namespace VolumeControler.Tests
             UserSetting.Default.KeystateFormLocationMode = 3;
             UserSetting.Default.KeystateFormLocation = new Point(70, 80);
             UserSetting.Default.KeyStateFormTransparent = 25;
-            KeysataeForm form = KeyState(true, false, true, true);
+            KeystateForm form = KeyState(true, false, true, true);
             Assert.Equal(new Point(70, 80), form.Location);
             Assert.Equal(0.75, form.Opacity, 2);
         }

@@ -1,6 +1,6 @@
 namespace VolumeControler
 {
-    partial class KeysataeForm
+    partial class KeystateForm
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -15,10 +15,10 @@ namespace VolumeControler
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(KeysataeForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(KeystateForm));
             this.SuspendLayout();
             // 
-            // KeysataeForm
+            // KeystateForm
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.SkyBlue;
@@ -29,15 +29,15 @@ namespace VolumeControler
             this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "KeysataeForm";
+            this.Name = "KeystateForm";
             this.Opacity = 0.88D;
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.TopMost = true;
             this.TransparencyKey = System.Drawing.Color.SkyBlue;
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.KeysataeForm_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.KeysataeForm_MouseMove);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.KeysataeForm_MouseUp);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.KeystateForm_MouseDown);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.KeystateForm_MouseMove);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.KeystateForm_MouseUp);
             this.ResumeLayout(false);
 
         }

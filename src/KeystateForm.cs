@@ -13,10 +13,10 @@ using VolumeControler.Properties;
 
 namespace VolumeControler
 {
-    public partial class KeysataeForm : System.Windows.Forms.Form
+    public partial class KeystateForm : System.Windows.Forms.Form
     {
 
-        public KeysataeForm()
+        public KeystateForm()
         {
             InitializeComponent();
         }
@@ -89,7 +89,7 @@ namespace VolumeControler
             }
         }
       
-        private void KeysataeForm_MouseDown(object sender, MouseEventArgs e)
+        private void KeystateForm_MouseDown(object sender, MouseEventArgs e)
         {
             if (MainForm.setKeystateformLocation)
             {
@@ -99,7 +99,7 @@ namespace VolumeControler
             }
         }
 
-        private void KeysataeForm_MouseMove(object sender, MouseEventArgs e)
+        private void KeystateForm_MouseMove(object sender, MouseEventArgs e)
         {
             Point formlocation = this.PointToScreen(e.Location);
             // Example: a grab at (10,5) with the cursor at screen (300,200) gives a top-left of
@@ -110,7 +110,7 @@ namespace VolumeControler
 
         }
 
-        private void KeysataeForm_MouseUp(object sender, MouseEventArgs e)
+        private void KeystateForm_MouseUp(object sender, MouseEventArgs e)
         {
             CanMoveKeystateForm = false;
             Cursor = Cursors.Default;
