@@ -106,7 +106,7 @@ namespace VolumeControler
             // (290,195).
             MainForm.Moveform(this,CanMoveKeystateForm, formlocation.X - pointtoclient.X, formlocation.Y - pointtoclient.Y);
             // The current location is published after every move.
-            MainForm.keyststeLocation = Location;
+            MainForm.keystateLocation = Location;
 
         }
 

@@ -21,10 +21,10 @@ namespace VolumeControler
     {
         /// <summary>
         /// Set while the custom position (自定) of an overlay is chosen: the overlay can then be
-        /// dragged, and publishes its location in maininfoLocation or keyststeLocation.
+        /// dragged, and publishes its location in maininfoLocation or keystateLocation.
         /// </summary>
         public static bool setMainformLocation = false, setKeystateformLocation = false;
-        public static Point maininfoLocation, keyststeLocation;
+        public static Point maininfoLocation, keystateLocation;
 
         private Keys
                     Set_VUP1 = VolumeControler.Properties.UserSetting.Default.VUP1,
@@ -122,7 +122,7 @@ namespace VolumeControler
                 case 2: this.checkBoxX_key_2.Checked = true; break;
                 case 3: this.checkBoxX_key_3.Checked = true; break;
             }
-            keyststeLocation = setting.KeystateFormLocation;
+            keystateLocation = setting.KeystateFormLocation;
             this.slider_keystatetransparent.Value = setting.KeyStateFormTransparent;
             this.slider_keystatetransparent.Text = setting.KeyStateFormTransparent.ToString() + "%";
             //计划任务
@@ -311,11 +311,11 @@ namespace VolumeControler
 
             if (this.checkBoxX_key_3.Checked)
             {
-                // Same pattern for the key-state overlay: keyststeLocation is stored,
+                // Same pattern for the key-state overlay: keystateLocation is stored,
                 // setKeystateformLocation is cleared and BackStage._keystateForm is closed, with
                 // any Close failure ignored.
                 VolumeControler.Properties.UserSetting.Default.KeystateFormLocationMode = 3;
-                VolumeControler.Properties.UserSetting.Default.KeystateFormLocation = keyststeLocation;
+                VolumeControler.Properties.UserSetting.Default.KeystateFormLocation = keystateLocation;
                 MainForm.setKeystateformLocation = false;
                 try { BackStage._keystateForm.Close(); }
                 catch { }
@@ -759,10 +759,10 @@ namespace VolumeControler
                 if (this.checkBoxX_key_3.Checked)
                 {
                     // A new KeystateForm replaces BackStage._keystateForm, and its location after
-                    // ShowKeyState is kept in keyststeLocation.
+                    // ShowKeyState is kept in keystateLocation.
                     BackStage._keystateForm = new KeystateForm();
                     BackStage._keystateForm.ShowKeyState();
-                    keyststeLocation = BackStage._keystateForm.Location;
+                    keystateLocation = BackStage._keystateForm.Location;
                 }
                 else
                 {

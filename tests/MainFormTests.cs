@@ -201,9 +201,9 @@ namespace VolumeControler.Tests
         [Fact]
         public void CustomKeyStateOverlayPlaceIsDraggedAndSaved()
         {
-            PlaceOverlay("键盘状态显示", "checkBoxX_key_3", () => BackStage._keystateForm, () => MainForm.setKeystateformLocation, () => MainForm.keyststeLocation);
+            PlaceOverlay("键盘状态显示", "checkBoxX_key_3", () => BackStage._keystateForm, () => MainForm.setKeystateformLocation, () => MainForm.keystateLocation);
             Assert.Equal(3, UserSetting.Default.KeystateFormLocationMode);
-            Assert.Equal(MainForm.keyststeLocation, UserSetting.Default.KeystateFormLocation);
+            Assert.Equal(MainForm.keystateLocation, UserSetting.Default.KeystateFormLocation);
         }
 
         [Fact]
@@ -213,7 +213,7 @@ namespace VolumeControler.Tests
             UserSetting.Default.MainInfoFormLocation = new Point(140, 58);
             UserSetting.Default.KeystateFormLocation = new Point(300, 200);
             UserSetting.Default.Save();
-            MainForm.maininfoLocation = MainForm.keyststeLocation = Point.Empty;
+            MainForm.maininfoLocation = MainForm.keystateLocation = Point.Empty;
             using (var form = Ui.Open(new MainForm()))
                 Ui.Click(form, "button_save");
             UserSetting.Default.Reload();
