@@ -17,11 +17,11 @@ namespace VolumeControler
         [STAThread]
         static void Main()
         {
-            bool b;
-            // b is true only if this call created the mutex; an existing one with that name makes
-            // it false.
-            Mutex m = new Mutex(true, Process.GetCurrentProcess().ProcessName, out b);
-            if (b)
+            bool createdNew;
+            // createdNew is true only if this call created the mutex; an existing one with that name
+            // makes it false.
+            Mutex m = new Mutex(true, Process.GetCurrentProcess().ProcessName, out createdNew);
+            if (createdNew)
             {
                 m.ReleaseMutex();
                 Application.EnableVisualStyles();
